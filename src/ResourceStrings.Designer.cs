@@ -17,4 +17,68 @@ internal sealed class ResourceStrings {
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
     internal ResourceStrings() {
     }
+    
+    /// <summary>
+    ///   Returns the cached ResourceManager instance used by this class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Resources.ResourceManager ResourceManager {
+        get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FlashCardGenerator.ResourceStrings", typeof(ResourceStrings).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    
+    /// <summary>
+    ///   Overrides the current thread's CurrentUICulture property for all
+    ///   resource lookups using this strongly typed resource class.
+    /// </summary>
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static global::System.Globalization.CultureInfo Culture {
+        get {
+            return resourceCulture;
+        }
+        set {
+            resourceCulture = value;
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string: the operating system ({0}) and the runtime version ({1}).
+    /// </summary>
+    internal static string DebugMessage {
+        get {
+            return ResourceManager.GetString("DebugMessage", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string: what the Retro and Shuffle buttons do.
+    /// </summary>
+    internal static string HelpMessage {
+        get {
+            return ResourceManager.GetString("HelpMessage", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string: the add-in's namespace ({0}) and assembly ({1}).
+    /// </summary>
+    internal static string IdMessage {
+        get {
+            return ResourceManager.GetString("IdMessage", resourceCulture);
+        }
+    }
+    
+    /// <summary>
+    ///   Looks up a localized string: the welcome shown by the setup dialog.
+    /// </summary>
+    internal static string welcomeMessageRtB {
+        get {
+            return ResourceManager.GetString("welcomeMessageRtB", resourceCulture);
+        }
+    }
 }

@@ -14,4 +14,32 @@ internal sealed partial class SetupForm : Form
         passwordField.Text = ResourceStrings.welcomeMessageRtB;
 
     }
+
+    private static string GetOperatingSystem()
+    {
+        return System.Environment.OSVersion.ToString();
+    }
+
+    private static string GetRuntimeVersion()
+    {
+        return System.Environment.Version.ToString();
+    }
+
+    private static string GetNamespaceName()
+    {
+        return typeof(FlashCardGenerator.ThisAddIn).Namespace;
+    }
+
+    private static string GetAssemblyName()
+    {
+        return typeof(SetupForm).Assembly.GetName().Name;
+    }
+
+    private void okButton_Click(object sender, System.EventArgs e)
+    {
+        // Var1 = 1 records that setup was accepted; it is saved so the dialog is not shown again.
+        FlashCardGenerator.Properties.Settings.Default.Var1 = 1;
+        FlashCardGenerator.Properties.Settings.Default.Save();
+        Close();
+    }
 }

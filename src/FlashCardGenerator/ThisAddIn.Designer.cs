@@ -181,4 +181,16 @@ internal sealed class AddInAccessor
     private AddInAccessor()
     {
     }
+
+    internal static global::FlashCardGenerator.ThisAddIn ThisAddIn
+    {
+        get
+        {
+            return thisAddIn;
+        }
+        set
+        {
+            thisAddIn = value;
+        }
+    }
 }
