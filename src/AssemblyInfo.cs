@@ -16,3 +16,4 @@ using Office = Microsoft.Office.Core;
 [assembly: AssemblyFileVersion("1.0.0.0")]
 
 [assembly: ComVisible(false)]
+[assembly: InternalsVisibleTo("FlashCardGenerator.Tests")]
