@@ -93,16 +93,21 @@ namespace FlashCardGenerator.Tests
             Assert.Equal("Error", opened[1].Text);
 
             opened.Clear();
-            deck = Run("Retro", 3, opened, form => ((Button)form.Controls["okButton"]).PerformClick());
+            var texts = new Dictionary<string, string>();
+            deck = Run("Retro", 3, opened, form =>
+            {
+                foreach (Control control in form.Controls) texts[control.Name] = control.Text;
+                ((Button)form.Controls["okButton"]).PerformClick();
+            });
 
             Assert.Equal(Slide1 + "\n" + Slide2 + "\n" + Question3 + "\n" + Slide3, deck);
             Assert.Equal(1, Settings.Default.Var1);
             Form setup = Assert.IsType<SetupForm>(Assert.Single(opened));
-            Assert.Equal(ResourceStrings.HelpMessage, setup.Controls["helpMessage"].Text);
-            Assert.Equal(ResourceStrings.welcomeMessageRtB, setup.Controls["passwordField"].Text);
-            Assert.Contains(Environment.OSVersion.ToString(), setup.Controls["debugMessage"].Text);
-            Assert.Contains(Environment.Version.ToString(), setup.Controls["debugMessage"].Text);
-            Assert.Contains("FlashCardGenerator", setup.Controls["idMessage"].Text);
+            Assert.Equal(ResourceStrings.HelpMessage, texts["helpMessage"]);
+            Assert.Equal(ResourceStrings.welcomeMessageRtB, texts["passwordField"]);
+            Assert.Contains(Environment.OSVersion.ToString(), texts["debugMessage"]);
+            Assert.Contains(Environment.Version.ToString(), texts["debugMessage"]);
+            Assert.Contains("FlashCardGenerator", texts["idMessage"]);
         }
     }
 }

@@ -14,8 +14,10 @@ namespace FlashCardGenerator
         {
             if (Settings.Default.Var1 == 0)
             {
-                var newWarning = new SetupForm();
-                newWarning.ShowDialog();
+                using (var newWarning = new SetupForm())
+                {
+                    newWarning.ShowDialog();
+                }
             }
 
             bool madeADuplicate = false;
