@@ -81,6 +81,8 @@ namespace FlashCardGenerator
                 } else
                 {
                     notFirst = InitAndPullSlides(theSlide);
+                    // Setup was closed without accepting it, so it is not shown again for each slide.
+                    if (Settings.Default.Var1 == 0) break;
                 }
             }
            
