@@ -102,7 +102,7 @@ namespace FlashCardGenerator.Tests
 
             Assert.Equal(Slide1 + "\n" + Slide2 + "\n" + Question3 + "\n" + Slide3, deck);
             Assert.Equal(1, Settings.Default.Var1);
-            Form setup = Assert.IsType<SetupForm>(Assert.Single(opened));
+            Assert.IsType<SetupForm>(Assert.Single(opened));
             Assert.Equal(ResourceStrings.HelpMessage, texts["helpMessage"]);
             Assert.Equal(ResourceStrings.welcomeMessageRtB, texts["passwordField"]);
             Assert.Contains(Environment.OSVersion.ToString(), texts["debugMessage"]);
