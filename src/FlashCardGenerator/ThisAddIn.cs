@@ -57,8 +57,7 @@ namespace FlashCardGenerator
         internal void ProcessActiveSlide()
         {
             // ActiveWindow.View.Slide is the slide currently shown in the active window.
-            bool temp = InitAndPullSlides((PowerPoint.Slide)powerPointApp.ActiveWindow.View.Slide);
-            if(!temp) {
+            if(!InitAndPullSlides((PowerPoint.Slide)powerPointApp.ActiveWindow.View.Slide)) {
                 // This also appears when setup left Var1 at 0.
                 MessageBox.Show("Please select a deck with questions by image and text. This deck already has all image flash cards.", "Error", MessageBoxButtons.OK);
             }
