@@ -14,9 +14,9 @@ namespace FlashCardGenerator
         {
             if (Settings.Default.Var1 == 0)
             {
-                using (var newWarning = new SetupForm())
+                using (var setupForm = new SetupForm())
                 {
-                    newWarning.ShowDialog();
+                    setupForm.ShowDialog();
                 }
             }
 
@@ -68,18 +68,18 @@ namespace FlashCardGenerator
         {
         
             PowerPoint.Presentation thePres = powerPointApp.ActivePresentation;
-            bool notFirst = false;
+            bool skipNextSlide = false;
 
             foreach (PowerPoint.Slide theSlide in thePres.Slides)
             {
                 // After a slide is duplicated, the next slide in the loop is skipped so the copy
                 // just inserted is not turned into a card too.
-                if (notFirst)
+                if (skipNextSlide)
                 {
-                    notFirst = false;
+                    skipNextSlide = false;
                 } else
                 {
-                    notFirst = InitAndPullSlides(theSlide);
+                    skipNextSlide = InitAndPullSlides(theSlide);
                     // Setup was closed without accepting it, so it is not shown again for each slide.
                     if (Settings.Default.Var1 == 0) break;
                 }
