@@ -8,7 +8,7 @@ partial class SetupForm
     private System.Windows.Forms.Label helpMessage;
     private System.Windows.Forms.Label idMessage;
     private System.Windows.Forms.Label debugMessage;
-    private System.Windows.Forms.TextBox passwordField;
+    private System.Windows.Forms.TextBox welcomeMessage;
     private System.Windows.Forms.Button okButton;
     private System.Windows.Forms.Button cancelButton;
 
@@ -33,7 +33,7 @@ partial class SetupForm
     /// </summary>
     private void InitializeComponent()
     {
-        this.passwordField = new System.Windows.Forms.TextBox();
+        this.welcomeMessage = new System.Windows.Forms.TextBox();
         this.helpMessage = new System.Windows.Forms.Label();
         this.debugMessage = new System.Windows.Forms.Label();
         this.idMessage = new System.Windows.Forms.Label();
@@ -41,15 +41,15 @@ partial class SetupForm
         this.cancelButton = new System.Windows.Forms.Button();
         this.SuspendLayout();
         // 
-        // passwordField
+        // welcomeMessage
         // 
-        this.passwordField.Location = new System.Drawing.Point(12, 12);
-        this.passwordField.Multiline = true;
-        this.passwordField.Name = "passwordField";
-        this.passwordField.ReadOnly = true;
-        this.passwordField.Size = new System.Drawing.Size(436, 48);
-        this.passwordField.TabStop = false;
-        this.passwordField.TabIndex = 0;
+        this.welcomeMessage.Location = new System.Drawing.Point(12, 12);
+        this.welcomeMessage.Multiline = true;
+        this.welcomeMessage.Name = "welcomeMessage";
+        this.welcomeMessage.ReadOnly = true;
+        this.welcomeMessage.Size = new System.Drawing.Size(436, 48);
+        this.welcomeMessage.TabStop = false;
+        this.welcomeMessage.TabIndex = 0;
         // 
         // helpMessage
         // 
@@ -99,7 +99,7 @@ partial class SetupForm
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.CancelButton = this.cancelButton;
         this.ClientSize = new System.Drawing.Size(460, 247);
-        this.Controls.Add(this.passwordField);
+        this.Controls.Add(this.welcomeMessage);
         this.Controls.Add(this.helpMessage);
         this.Controls.Add(this.debugMessage);
         this.Controls.Add(this.idMessage);

@@ -11,7 +11,7 @@ internal sealed partial class SetupForm : Form
         // {1}.
         debugMessage.Text = string.Format(ResourceStrings.DebugMessage, GetOperatingSystem(), GetRuntimeVersion());
         idMessage.Text =  string.Format(ResourceStrings.IdMessage, GetNamespaceName(), GetAssemblyName());
-        passwordField.Text = ResourceStrings.welcomeMessageRtB;
+        welcomeMessage.Text = ResourceStrings.welcomeMessageRtB;
 
     }
 

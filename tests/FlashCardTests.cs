@@ -104,7 +104,7 @@ namespace FlashCardGenerator.Tests
             Assert.Equal(1, Settings.Default.Var1);
             Assert.IsType<SetupForm>(Assert.Single(opened));
             Assert.Equal(ResourceStrings.HelpMessage, texts["helpMessage"]);
-            Assert.Equal(ResourceStrings.welcomeMessageRtB, texts["passwordField"]);
+            Assert.Equal(ResourceStrings.welcomeMessageRtB, texts["welcomeMessage"]);
             Assert.Contains(Environment.OSVersion.ToString(), texts["debugMessage"]);
             Assert.Contains(Environment.Version.ToString(), texts["debugMessage"]);
             Assert.Contains("FlashCardGenerator", texts["idMessage"]);
